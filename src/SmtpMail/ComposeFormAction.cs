@@ -1,0 +1,11 @@
+namespace SmtpMail {
+
+  /// <summary>
+  /// Cancel makes SendMail return without sending anything.
+  /// </summary>
+  public enum ComposeFormAction {
+    Cancel,
+    Send
+  }
+
+}
