@@ -127,14 +127,14 @@ public sealed class HtmlEditor : System.Windows.Forms.UserControl
 
         // The new box goes in just before the item whose Name is "bsBtnFontSize", which is
         // toolStripFontName. If that name changes, IndexOfKey returns -1 and Insert throws.
-        FontFamilyBox item = new FontFamilyBox();
+        SmtpMail.FontComboBox item = new SmtpMail.FontComboBox();
         tsMain.Items.Insert(tsMain.Items.IndexOfKey("bsBtnFontSize"), item);
         item.SelectedIndexChanged += new EventHandler(item_SelectedIndexChanged);
     }
 
     private void item_SelectedIndexChanged(object sender, EventArgs e)
     {
-        SetFontName((sender as FontFamilyBox).Text);
+        SetFontName((sender as SmtpMail.FontComboBox).Text);
     }
 
     private void ExeExecCommandRedoButton(object sender, EventArgs e)

@@ -593,7 +593,7 @@ public sealed partial class MainForm
                     | System.Windows.Forms.AnchorStyles.Left)
                     | System.Windows.Forms.AnchorStyles.Right)));
         this.htmlEditor.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-        this.htmlEditor.SetHtml(null);
+        this.htmlEditor.Bodyhtml(null);
         this.htmlEditor.Location = new System.Drawing.Point(0, 168);
         this.htmlEditor.Name = StringTable.Get(-456576401);
         this.htmlEditor.Size = new System.Drawing.Size(704, 367);

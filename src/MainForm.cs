@@ -19,7 +19,7 @@ public sealed partial class MainForm : Form
     /// <summary>
     /// フォームの終了結果
     /// </summary>
-    private FormResult ExitSts;
+    private SmtpMail.ComposeFormAction ExitSts;
 
     /// <summary>
     /// ファイルオブジェクトのインスタンス
@@ -34,7 +34,7 @@ public sealed partial class MainForm : Form
     /// <summary>
     /// フォームの終了結果を取得します。
     /// </summary>
-    public FormResult GetExitResult()
+    public SmtpMail.ComposeFormAction GetExitResult()
     {
         return this.ExitSts;
     }
@@ -234,7 +234,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void HtmlViewClick(object sender, EventArgs e)
     {
-        this.htmlEditor.ShowSourceCode();
+        this.htmlEditor.ViewSource();
     }
 
     /// <summary>
@@ -278,7 +278,7 @@ public sealed partial class MainForm : Form
     {
         if (this.ErrorCheck())
         {
-            this.ExitSts = FormResult.Success;
+            this.ExitSts = SmtpMail.ComposeFormAction.Send;
             this.Close();
         }
     }
@@ -565,7 +565,7 @@ public sealed partial class MainForm : Form
     {
         // Only a close after a successful send skips the question; any answer but Yes, including
         // Cancel, keeps the form open.
-        if (this.ExitSts != FormResult.Success)
+        if (this.ExitSts != SmtpMail.ComposeFormAction.Send)
         {
             if (MessageBox.Show(Resources.MESSAGE_DO_YOU_REALLY_CLOSE,
                                  Resources.MESSAGE_TITLE_DO_YOU_REALLY_CLOSE,
@@ -658,7 +658,7 @@ public sealed partial class MainForm : Form
             if (e.KeyValue == 27) // Escape key is pushed.
             {
                 // Escape ends the whole application rather than closing this form alone;
-                // FormClosing still asks for confirmation since ExitSts is not Success.
+                // FormClosing still asks for confirmation since ExitSts is not Send.
                 Application.Exit();
             }
         }

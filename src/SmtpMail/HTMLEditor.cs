@@ -11,6 +11,7 @@ namespace SmtpMail
         /// values are ignored.
         /// </summary>
         string _InitText;
+        mshtml.IHTMLDocument2 doc;
 
         public HTMLEditor()
         {
@@ -42,6 +43,7 @@ namespace SmtpMail
 
         public void Open()
         {
+            wbEditor.DocumentText = System.IO.File.ReadAllText(_FileName);
         }
 
         void HTMLEditor_Load(object sender, EventArgs e)

@@ -8,7 +8,6 @@ namespace SmtpMail {
   using System.IO;
   using System.Text.RegularExpressions;
   using System.Text;
-  using N_Mail;
   using System.Threading;
 
   internal class Program {
@@ -40,8 +39,8 @@ namespace SmtpMail {
       try {
         if (!useGui) {
           Console.ForegroundColor = ConsoleColor.White;
-          Console.WriteLine(string.Format("{0} - {1} - {2}", N_Mail.AssemblyInformation.ProductAttribute, N_Mail.AssemblyInformation.CopyrightAttribute, N_Mail.AssemblyInformation.CompanyAttribute));
-          Console.WriteLine(N_Mail.AssemblyInformation.DescriptionAttribute);
+          Console.WriteLine(string.Format("{0} - {1} - {2}", AssemblyInformation.ProductAttribute, AssemblyInformation.CopyrightAttribute, AssemblyInformation.CompanyAttribute));
+          Console.WriteLine(AssemblyInformation.DescriptionAttribute);
           Console.WriteLine("");
           Console.ForegroundColor = ConsoleColor.Gray;
         }
@@ -270,7 +269,7 @@ namespace SmtpMail {
         }
       }
 
-      AttachmentCollection attachments = new AttachmentCollection();
+      MailItemCollection attachments = new MailItemCollection();
       if (nvc.Get("attachment") != null) {
         foreach (string s in nvc.GetValues("attachment")) {
           if (!isLicensed) {
@@ -313,30 +312,30 @@ namespace SmtpMail {
       
       // Divert in gui mode
       if (gui) {
-        Compose frm1 = new Compose();
+        MainForm frm1 = new MainForm();
 
-        frm1.Body = body;
-        frm1.From = from;
-        frm1.To = to;
-        frm1.Cc = cc;
-        frm1.Bcc = bcc;
-        frm1.Subject = subject;
-        frm1.Attachments = attachments;
+        frm1.SetBodyHtml(body);
+        frm1.SetFrom(from);
+        frm1.SetTo(to);
+        frm1.SetCc(cc);
+        frm1.SetBcc(bcc);
+        frm1.SetSubject(subject);
+        frm1.SetMessages(attachments);
 
         // Collect parmeters with gui
         frm1.ShowDialog();
 
-        if (frm1.FormAction == ComposeFormAction.Cancel) {
+        if (frm1.GetExitResult() == ComposeFormAction.Cancel) {
           return;
         }
 
-        from = frm1.From;
-        body = frm1.Body;
-        subject = frm1.Subject;
-        to = frm1.To;
-        cc = frm1.Cc;
-        bcc = frm1.Bcc;
-        attachments = frm1.Attachments;
+        from = frm1.GetFrom();
+        body = frm1.GetBodyHtml();
+        subject = frm1.GetSubject();
+        to = frm1.GetTo();
+        cc = frm1.GetCc();
+        bcc = frm1.GetBcc();
+        attachments = frm1.GetMessages();
       }
 
       ExtendedMailMessage mailMessage = new ExtendedMailMessage();
@@ -350,8 +349,8 @@ namespace SmtpMail {
       foreach (MailAddress m in bcc) {
         mailMessage.Bcc.Add(m);
       }
-      foreach (Attachment a in attachments.Values) {
-        System.Net.Mail.Attachment attachment = new System.Net.Mail.Attachment(a.FullPath);
+      foreach (MailItem a in attachments.Values) {
+        System.Net.Mail.Attachment attachment = new System.Net.Mail.Attachment(a.FileFullPath());
         mailMessage.Attachments.Add(attachment);
       }
       mailMessage.Priority = priority;
