@@ -21,13 +21,6 @@ namespace SmtpMail.Tests
             this.server = server;
         }
 
-        private static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         private static string WriteFile(string folder, string name, string text)
         {
             string path = Path.Combine(folder, name);
@@ -64,7 +57,7 @@ namespace SmtpMail.Tests
         [Fact]
         public void Html_mail_embeds_the_image_beside_its_body_file()
         {
-            string folder = NewFolder();
+            string folder = SmtpServer.NewFolder();
             File.WriteAllBytes(Path.Combine(folder, "pic.png"), Convert.FromBase64String(
                 "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg=="));
             string body = WriteFile(folder, "body.html", "<html><body><img src=\"pic.png\"></body></html>");
@@ -86,7 +79,7 @@ namespace SmtpMail.Tests
         [Fact]
         public void Attachment_travels_under_its_file_name()
         {
-            string file = WriteFile(NewFolder(), "report.txt", "the report");
+            string file = WriteFile(SmtpServer.NewFolder(), "report.txt", "the report");
 
             Tuple<int, string> run = SmtpServer.Run(Sender, Recipient, Server, "subject=Attachment", "attachment=" + file);
 
@@ -132,7 +125,7 @@ namespace SmtpMail.Tests
         [Fact]
         public void Unlicensed_runs_refuse_each_professional_feature()
         {
-            string folder = NewFolder();
+            string folder = SmtpServer.NewFolder();
             string text = WriteFile(folder, "a.txt", "a");
             string other = WriteFile(folder, "b.txt", "b");
             var cases = new Dictionary<string, string[]>

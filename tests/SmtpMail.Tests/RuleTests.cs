@@ -8,13 +8,6 @@ namespace SmtpMail.Tests
 {
     public class RuleTests
     {
-        private static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         [Fact]
         public void MakePathsAbsolute_resolves_relative_paths_and_leaves_cid_and_urls()
         {
@@ -30,7 +23,7 @@ namespace SmtpMail.Tests
         [Fact]
         public void EmbedFiles_reuses_the_cid_of_a_repeated_image_and_links_only_existing_files()
         {
-            string image = Path.Combine(NewFolder(), "pic.png");
+            string image = Path.Combine(SmtpServer.NewFolder(), "pic.png");
             File.WriteAllBytes(image, new byte[] { 1, 2, 3 });
             ExtendedMailMessage message = new ExtendedMailMessage();
             message.Body = "<img src=\"" + image + "\"><img src=\"/missing/x.png\"><img src=\"" + image + "\">";
@@ -48,7 +41,7 @@ namespace SmtpMail.Tests
         [Fact]
         public void MailItemCollection_adds_each_wildcard_match_and_removes_by_full_path()
         {
-            string folder = NewFolder();
+            string folder = SmtpServer.NewFolder();
             foreach (string name in new[] { "a.txt", "b.txt", "c.log" })
             {
                 File.WriteAllText(Path.Combine(folder, name), name);

@@ -69,6 +69,16 @@ namespace SmtpMail.Tests
             }
         }
 
+        /// <summary>
+        /// A new empty folder for a test's files.
+        /// </summary>
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
         private static string Quote(string arg)
         {
             return "\"" + arg + "\"";
