@@ -21,13 +21,13 @@ namespace SmtpMail
 			int _offset = 0;
 
 			Regex _tagScanner = new Regex("\\<![ \\r\\n\\t]*(--(?:[^\\-]|(\\r)|(\\n)|(-[^\\-]))*--[ \\r\\n\\t]*)\\>");
-			_tagScanner.Replace(html, "<!-- comment removed -->");
+			html = _tagScanner.Replace(html, "<!-- comment removed -->");
 			_tagScanner = new Regex("(?i:(<\\s*IMG[^>]*SRC\\s*=\\s*)|(<\\s*BODY[^>]*BACKGROUND\\s*=\\s*)|(<\\s*TABLE[^>]*BACKGROUND\\s*=\\s*)|(<\\s*LINK[^>]*HREF\\s*=\\s*))(?<file>(([\\\"])([^\\\"]*)[\\\"])|((['])([^']*)['])|([^\\s>]+))([^>]*>)");
 			MatchCollection _matches = _tagScanner.Matches(html);
 			foreach (Match _match in _matches)
 			{
 				string _path = _match.Groups["file"].Value;
-				_path = _path.Replace("\"", "");
+				_path = _path.Replace("\"", "").Trim('\'');
 				_path = Uri.UnescapeDataString(_path);
 				if (!_path.StartsWith("cid:"))
 				{
@@ -61,13 +61,13 @@ namespace SmtpMail
 			Dictionary<string, Cid> _cids = new Dictionary<string, Cid>();
 
 			Regex _tagScanner = new Regex("\\<![ \\r\\n\\t]*(--(?:[^\\-]|(\\r)|(\\n)|(-[^\\-]))*--[ \\r\\n\\t]*)\\>");
-			_tagScanner.Replace(_body, "<!-- comment removed -->");
+			_body = _tagScanner.Replace(_body, "<!-- comment removed -->");
 			_tagScanner = new Regex("(?i:(<\\s*IMG[^>]*SRC\\s*=\\s*)|(<\\s*BODY[^>]*BACKGROUND\\s*=\\s*)|(<\\s*TABLE[^>]*BACKGROUND\\s*=\\s*)|(<\\s*LINK[^>]*HREF\\s*=\\s*))(?<file>(([\\\"])([^\\\"]*)[\\\"])|((['])([^']*)['])|([^\\s>]+))([^>]*>)");
 			MatchCollection _matches = _tagScanner.Matches(_body);
 			foreach (Match _match in _matches)
 			{
 				string _path = _match.Groups["file"].Value;
-				_path = _path.Replace("\"", "");
+				_path = _path.Replace("\"", "").Trim('\'');
 				_path = Uri.UnescapeDataString(_path);
 				if (!_path.StartsWith("cid:") && !(_path.Substring(2).Contains(":")))
 				{
