@@ -354,7 +354,7 @@ namespace SmtpMail {
         mailMessage.Attachments.Add(attachment);
       }
       mailMessage.Priority = priority;
-      mailMessage.IsBodyHtml = type == "html";
+      mailMessage.IsBodyHtml = type.ToLower() == "html";
       mailMessage.Subject = subject;
       mailMessage.Body = body;
 
@@ -456,13 +456,13 @@ namespace SmtpMail {
             if (ex.InnerException != null)
               Console.WriteLine("{0}", ex.InnerException.Message);
             Console.WriteLine("{0}", "Message not sent.");
-            if (retryCounter < retryservals.Length) {
+            if (retryCounter + 1 < retryservals.Length) {
               // If the entry is not a number, TryParse sets waitsecs to 0 and there is no pause.
               int.TryParse(retryservals[retryCounter], out waitsecs);
               Console.WriteLine("Retrying in {0} seconds...", waitsecs);
             }
             Console.ForegroundColor = ConsoleColor.Gray;
-            if (retryCounter < retryservals.Length) {
+            if (retryCounter + 1 < retryservals.Length) {
               System.Threading.Thread.Sleep(waitsecs * 1000);
             }
             // The counter only advances on failure. Success leaves the loop through isSuccess

@@ -62,10 +62,12 @@ namespace SmtpMail.Tests
                 "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg=="));
             string body = WriteFile(folder, "body.html", "<html><body><img src=\"pic.png\"></body></html>");
 
-            Tuple<int, string> run = SmtpServer.Run(Sender, Recipient, Server, "subject=Html", "type=html", "bodyfile=" + body);
+            Tuple<int, string> run = SmtpServer.Run(Sender, Recipient, Server, "subject=Html", "type=HTML", "bodyfile=" + body);
 
             Assert.Equal(0, run.Item1);
-            MimeIterator parts = new MimeIterator(this.server.Delivered("Html"));
+            MimeMessage message = this.server.Delivered("Html");
+            Assert.Null(message.TextBody);
+            MimeIterator parts = new MimeIterator(message);
             MultipartRelated related = null;
             while (parts.MoveNext())
             {
@@ -99,7 +101,7 @@ namespace SmtpMail.Tests
         }
 
         [Fact]
-        public void Retry_makes_one_attempt_per_entry_and_then_fails()
+        public void Retry_makes_one_attempt_per_entry_waiting_only_between_attempts_and_then_fails()
         {
             Tuple<int, string> run = SmtpServer.Run(Sender, Recipient, "server=127.0.0.3", "retry=0,0,0");
 
@@ -107,7 +109,7 @@ namespace SmtpMail.Tests
             Assert.Contains("Sending failed for attempt 1/3.", run.Item2);
             Assert.Contains("Sending failed for attempt 3/3.", run.Item2);
             Assert.DoesNotContain("attempt 4/", run.Item2);
-            Assert.Contains("Retrying in 0 seconds...", run.Item2);
+            Assert.Equal(2, run.Item2.Split(new[] { "Retrying in 0 seconds..." }, StringSplitOptions.None).Length - 1);
         }
 
         [Theory]
