@@ -208,14 +208,14 @@ public sealed class HtmlEditor : System.Windows.Forms.UserControl
             // A label missing from the switch leaves strSize empty, and then no command is sent.
             if (strSize == string.Empty) { return; }
 
-            SetFontSize("<font size=\"" + strSize + "\"" + ">");
+            SetFontSize(strSize);
         }
         catch { }
     }
 
     /// <summary>
-    /// The value is passed to the fontsize command unchanged. The caller in this class passes a
-    /// whole `&lt;font size="n"&gt;` string, not a bare number.
+    /// The value is passed to the fontsize command unchanged. The caller in this class passes the
+    /// bare size number.
     /// </summary>
     public void SetFontSize(string Open)
     {
