@@ -211,7 +211,7 @@ public sealed partial class MainForm
         // menuRedo
         // 
         this.menuRedo.Name = StringTable.Get(-456573726);
-        this.menuRedo.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.U)));
+        this.menuRedo.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Y)));
         this.menuRedo.Size = new System.Drawing.Size(164, 22);
         this.menuRedo.Text = StringTable.Get(-456573818);
         // 

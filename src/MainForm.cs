@@ -329,8 +329,8 @@ public sealed partial class MainForm : Form
         string message = string.Empty;
         this.err.Clear();
 
-        // From is checked before To and the method stops at the first failure, so only one field
-        // shows an error at a time.
+        // From is checked before To, To before CC and BCC, and the method stops at the first
+        // failure, so only one field shows an error at a time.
         if (this.CheckEmail(this.mtxFrom.Text) == false)
         {
             // An empty field gets the "required" message, anything else that fails the pattern
@@ -359,6 +359,22 @@ public sealed partial class MainForm : Form
                 message = Resources.ALERT_INVALID_FORMAT;
             }
             this.err.SetError(this.mtxTo, message);
+
+            return false;
+        }
+
+        // CC and BCC may stay empty. Anything in them gets the same check as To, because GetCc and
+        // GetBcc parse them only after the form has closed.
+        if (this.mtxCC.Text != string.Empty && this.CheckEmailAddresses(this.mtxCC.Text) == false)
+        {
+            this.err.SetError(this.mtxCC, Resources.ALERT_INVALID_FORMAT);
+
+            return false;
+        }
+
+        if (this.mtxBCC.Text != string.Empty && this.CheckEmailAddresses(this.mtxBCC.Text) == false)
+        {
+            this.err.SetError(this.mtxBCC, Resources.ALERT_INVALID_FORMAT);
 
             return false;
         }
@@ -589,10 +605,12 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void MainFormClosed(object sender, FormClosedEventArgs e)
     {
-        SmtpMail.Properties.Settings.Default.positionX = this.Location.X;
-        SmtpMail.Properties.Settings.Default.positionY = this.Location.Y;
-        SmtpMail.Properties.Settings.Default.height = this.Height;
-        SmtpMail.Properties.Settings.Default.width = this.Width;
+        // A minimized form stands off-screen, so its normal bounds are saved instead.
+        Rectangle bounds = this.WindowState == FormWindowState.Minimized ? this.RestoreBounds : this.Bounds;
+        SmtpMail.Properties.Settings.Default.positionX = bounds.X;
+        SmtpMail.Properties.Settings.Default.positionY = bounds.Y;
+        SmtpMail.Properties.Settings.Default.height = bounds.Height;
+        SmtpMail.Properties.Settings.Default.width = bounds.Width;
 
         // Saving on FormClosed stores the values only when the form actually closes, after the
         // confirmation was accepted.
