@@ -24,6 +24,7 @@ namespace SmtpMail
 			// Runs before DropDownList is set, so the initial "Times New Roman" text is kept while
 			// the list is filled.
 			this.SystemEvents_InstalledFontsChanged( this, System.EventArgs.Empty );
+			SystemEvents.InstalledFontsChanged += new EventHandler(SystemEvents_InstalledFontsChanged);
  
 			this.ComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.ComboBox.MeasureItem += new MeasureItemEventHandler(OnMeasureItem);
@@ -58,11 +59,12 @@ namespace SmtpMail
 
 			// sometimes, the fonts in the list no longer exist
 			Font fontRender = null;
+			FontFamily fam = null;
 			if (fontName != null && fontName.Length > 0)
 			{
 				try
 				{
-					FontFamily fam = new FontFamily(fontName);
+					fam = new FontFamily(fontName);
 					FontStyle fs = FontStyle.Regular;
 						
 					// some fonts don't have the Regular style
@@ -84,6 +86,11 @@ namespace SmtpMail
 					fontRender = new Font(fontName, (e.Bounds.Height - 2)/1.2f, fs, GraphicsUnit.Pixel);
 				}
 				catch {}
+				finally
+				{
+					if (fam != null)
+						fam.Dispose();
+				}
 			}
 
 			Rectangle r = new Rectangle(e.Bounds.Left + 2, e.Bounds.Top, e.Bounds.Width - 2, e.Bounds.Height);
@@ -96,6 +103,14 @@ namespace SmtpMail
 			// fontRender is created per draw, so it is disposed here; e.Font is left alone.
 			if (fontRender != null)
 				fontRender.Dispose();
+		}
+
+		// SystemEvents holds its handlers statically, so the control unhooks itself when disposed.
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+				SystemEvents.InstalledFontsChanged -= new EventHandler(SystemEvents_InstalledFontsChanged);
+			base.Dispose(disposing);
 		}
 
 		private void SystemEvents_InstalledFontsChanged(object sender, System.EventArgs e)
