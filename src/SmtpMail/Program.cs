@@ -380,13 +380,15 @@ namespace SmtpMail {
       // Since the send is threaded, retry is not the cleanest possible
       //
       if (string.IsNullOrEmpty(retry)) {
-        // Default action, or actions provided by gui
-        retryCounter = 1;
+        // Default action, or actions provided by gui: the empty string splits into one entry, so
+        // one attempt is made, with no retry.
+        retryCounter = 0;
       }
       var waitsecs = 0; // will be set in retries
       var msg = "";
       // The gui path sends asynchronously. SendCompletedCallback is the only place that sets
-      // isSuccess, clears isSending and advances retryCounter on this path.
+      // isSuccess and clears isSending on this path; it advances retryCounter unless SendAsync
+      // throws at once.
       if (true && gui) {
         msg = "Send message";
         startEvent = new AutoResetEvent(false);
@@ -396,9 +398,10 @@ namespace SmtpMail {
           
           try {
             smtpClient.SendAsync(mailMessage, msg);
-            // The progress thread can only be started once, so later retries reuse the dialog that
-            // is already open.
+            // A thread can only be started once, so a dialog that has closed gets a new thread.
+            // Later retries reuse a dialog that is still open.
             if (sf.IsAlive == false) {
+              sf = new Thread(new ThreadStart(ShowProgressForm));
               sf.Start();
               // This waits until ShowProgressForm has assigned frmProgress. Without it, the loop
               // below could read frmProgress while it is still null.
@@ -427,8 +430,12 @@ namespace SmtpMail {
 
             System.Threading.Thread.Sleep(waitsecs);
           }
-          catch {
+          catch (Exception ex) {
+            // A SendAsync that throws at once raises no SendCompleted, so the attempt is reported
+            // and counted here.
+            Console.WriteLine("[{0}] {1}", msg, ex.Message);
             smtpClient.SendAsyncCancel();
+            retryCounter = retryCounter + 1;
           }
 
         }
